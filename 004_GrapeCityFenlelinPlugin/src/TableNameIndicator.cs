@@ -1,0 +1,3 @@
+namespace GrapeCity.Fenlelin.Plugin
+{
+}

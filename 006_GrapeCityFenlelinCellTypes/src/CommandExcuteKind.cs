@@ -1,0 +1,11 @@
+namespace GrapeCity.Fenlelin.CellTypes
+{
+    /// <summary>
+    /// When the commands of an ICommandCellType run.
+    /// </summary>
+    public enum CommandExcuteKind
+    {
+        Click,
+        OnValueChanged
+    }
+}
