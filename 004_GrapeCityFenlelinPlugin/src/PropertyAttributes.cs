@@ -13,6 +13,13 @@ namespace GrapeCity.Fenlelin.Plugin
 	}
 
 	/// <summary>
+	/// A marker only: the property's value is used by the server.
+	/// </summary>
+	public class ServerPropertyAttribute : Attribute
+	{
+	}
+
+	/// <summary>
 	/// The parameterless constructor leaves OnlySupportCell false.
 	/// </summary>
 	public class FormulaPropertyAttribute : Attribute

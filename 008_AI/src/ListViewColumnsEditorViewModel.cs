@@ -1,13 +1,9 @@
 using GrapeCity.Fenlelin.CellTypes.CellTypeCommon;
-using 百度AI识别.百度AI.CommandParam;
 using System.Collections.ObjectModel;
 using GrapeCity.Fenlelin.Commands;
 using System.Linq;
-using 百度AI识别.百度AI;
-using GrapeCity.Fenlelin.Extensions;
 using System.Collections.Generic;
 using System.Windows;
-using 百度AI识别.百度AI.Ai;
 using 百度AI识别.百度AI.ViewModel;
 
 namespace 百度AI识别

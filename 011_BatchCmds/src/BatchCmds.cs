@@ -24,10 +24,10 @@ namespace BatchCmds
         [DisplayName("批命令指令集")]
         public List<Command> CommandList { get; set; }
         /// <summary>
-        /// Fixed to OnClick with no setter, so the designer cannot switch when CommandList runs;
+        /// Fixed to Click with no setter, so the designer cannot switch when CommandList runs;
         /// the value is never stored per cell.
         /// </summary>
-        public CommandExcuteKind CommandExcuteKind { get { return CommandExcuteKind.OnClick; } }
+        public CommandExcuteKind CommandExcuteKind { get { return CommandExcuteKind.Click; } }
         public override FrameworkElement GetDrawingControl(ICellInfo cellInfo, IDrawingHelper drawingHelper)
         {
             // Two columns at 1* and 2* give the captions a third of the cell width and the values

@@ -96,7 +96,7 @@ namespace FilePreviewer
         /// Chooses a property editor per property: a dialog link for limits, an enum list for
         /// storage, and formula-capable inputs for storage settings.
         /// </summary>
-        public override EditorSetting GetEditorSetting(PropertyDescriptor property, IBuilderContext builderContext)
+        public override GrapeCity.Fenlelin.Plugin.EditorSetting GetEditorSetting(PropertyDescriptor property, IBuilderContext builderContext)
         {
             switch (property.Name)
             {

@@ -173,7 +173,7 @@ namespace WorkflowCommand
                         if (tInfo != null)
                         {
                             var cInfo = tInfo.Columns.FirstOrDefault(c => c.ColumnName == columnName);
-                            if (cInfo != null && cInfo.ColumnKind == TableColumnKind.Statistic)
+                            if (cInfo != null && cInfo.ColumnKind == TableColumnKind.StatisticsColumn)
                             {
                                 yield return new FenlelinErrorInfo
                                 {

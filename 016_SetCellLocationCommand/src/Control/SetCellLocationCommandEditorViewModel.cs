@@ -1,5 +1,5 @@
 using System.Windows;
-using CommonUtilities;
+using GrapeCity.Fenlelin.CellTypes.CellTypeCommon;
 using GrapeCity.Fenlelin.Commands;
 
 namespace SetCellLocationCommand.Control
