@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using Newtonsoft.Json.Linq;
+using ServerHost;
+using Xunit;
+
+namespace Fenlelin.Tests
+{
+    /// <summary>
+    /// The server-API jobs of 001 and 010, called over HTTP through the stand-in server's dispatch.
+    /// </summary>
+    public class ServerApiJobTests : IDisposable
+    {
+        private static readonly byte[] Image = { 1, 2, 3, 4, 5 };
+        private readonly string _files = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+        private readonly string _prefix = "http://127.0.0.1:" + FreePort() + "/";
+        private readonly ApiServer _server;
+
+        public ServerApiJobTests()
+        {
+            Directory.CreateDirectory(_files);
+            File.WriteAllBytes(Path.Combine(_files, "card.png"), Image);
+            var tables = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "tables.json");
+            _server = new ApiServer(_prefix, new JsonDataAccess(tables), _files, ApiServer.ReferencedPlugins);
+            _server.Start();
+        }
+
+        public void Dispose()
+        {
+            _server.Stop();
+            Directory.Delete(_files, true);
+        }
+
+        private static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        private string Post(string path, string field, string value)
+        {
+            using (var client = new HttpClient())
+            {
+                var form = new FormUrlEncodedContent(new Dictionary<string, string> { [field] = value });
+                var bytes = client.PostAsync(_prefix + path, form).Result.Content.ReadAsByteArrayAsync().Result;
+                return System.Text.Encoding.UTF8.GetString(bytes);
+            }
+        }
+
+        [Fact]
+        public void TestApiQueriesTheODataPath()
+        {
+            var rows = JArray.Parse(Post("ServerApi/TestApi/postName", "datapath", "Orders?$select=Name"));
+            Assert.Equal(new[] { "苹果", "梨" }, rows.Select(r => (string)r["Name"]));
+            Assert.All(rows, r => Assert.Single(((JObject)r).Properties()));
+
+            Assert.Equal("您选择的Odata字符串不是正确的格式，请核对", Post("ServerApi/TestApi/postName", "datapath", "Customers"));
+        }
+
+        [Fact]
+        public void BaiDuAIReadsTheImageAtTheUrl()
+        {
+            var result = JObject.Parse(Post("ServerApi/BaiDuAI/BankcardDemo", "url", _prefix + "files/card.png"));
+            Assert.Equal("bankcard", (string)result["kind"]);
+            Assert.Equal(Image.Length, (int)result["image_size"]);
+
+            var failed = Post("ServerApi/BaiDuAI/BankcardDemo", "url", "http://127.0.0.1:" + FreePort() + "/files/card.png");
+            Assert.Equal("识别失败，请检查配置重新尝试", failed);
+        }
+    }
+}
