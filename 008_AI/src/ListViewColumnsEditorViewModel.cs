@@ -148,10 +148,12 @@ namespace 百度AI识别
                 if (value != null)
                 {
                     // Assigning RecogType and FrontOrBack runs their setters. When the value
-                    // differs from the current one, those setters call UpdateProp, which clears
-                    // PropList and adds blank rows for the new type before the switch below runs.
+                    // differs from the current one, those setters call UpdateProp, which adds
+                    // blank rows for the new type; they are cleared again so that the switch
+                    // below adds each row once.
                     RecogType = value.RecogType;
                     FrontOrBack = value.FrontOrBack;
+                    PropList.Clear();
                     // InvoiceTable is copied for every type, not only VatInvoice. It is written
                     // back in the getter unchanged.
                     InvoiceTable = value.InvoiceTable;

@@ -5,7 +5,7 @@ namespace SetCellLocationCommand {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal class Resources {
+    public class Resources {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
@@ -19,7 +19,7 @@ namespace SetCellLocationCommand {
         ///   Returns the cached ResourceManager instance used by this class.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Resources.ResourceManager ResourceManager {
+        public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
                     global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("SetCellLocationCommand.Resources", typeof(Resources).Assembly);
@@ -34,7 +34,7 @@ namespace SetCellLocationCommand {
         ///   resource lookups using this strongly typed resource class.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Globalization.CultureInfo Culture {
+        public static global::System.Globalization.CultureInfo Culture {
             get {
                 return resourceCulture;
             }
@@ -43,37 +43,37 @@ namespace SetCellLocationCommand {
             }
         }
         
-        internal static string CheckLocationValueNotNull {
+        public static string CheckLocationValueNotNull {
             get {
                 return ResourceManager.GetString("CheckLocationValueNotNull", resourceCulture);
             }
         }
         
-        internal static string CheckSourceCellValueNotNull {
+        public static string CheckSourceCellValueNotNull {
             get {
                 return ResourceManager.GetString("CheckSourceCellValueNotNull", resourceCulture);
             }
         }
         
-        internal static string Command_Category_Other {
+        public static string Command_Category_Other {
             get {
                 return ResourceManager.GetString("Command_Category_Other", resourceCulture);
             }
         }
         
-        internal static string Location_Title {
+        public static string Location_Title {
             get {
                 return ResourceManager.GetString("Location_Title", resourceCulture);
             }
         }
         
-        internal static string SetCellLocationCommand_DisplayName {
+        public static string SetCellLocationCommand_DisplayName {
             get {
                 return ResourceManager.GetString("SetCellLocationCommand_DisplayName", resourceCulture);
             }
         }
         
-        internal static string SourceCell_Title {
+        public static string SourceCell_Title {
             get {
                 return ResourceManager.GetString("SourceCell_Title", resourceCulture);
             }
