@@ -39,7 +39,8 @@ namespace DesignerHost
         public static FormulaReference Parse(string formula, string currentPage)
         {
             var match = CellReference.Match(formula ?? "");
-            if (!match.Success || int.Parse(match.Groups["row"].Value) < 1)
+            var row = match.Success ? int.Parse(match.Groups["row"].Value) : 0;
+            if (row < 1)
             {
                 return null;
             }
@@ -49,7 +50,7 @@ namespace DesignerHost
                 column = column * 26 + (letter - 'A' + 1);
             }
             var page = match.Groups["page"].Success ? match.Groups["page"].Value : currentPage;
-            return new FormulaReference(formula, page, int.Parse(match.Groups["row"].Value) - 1, column - 1);
+            return new FormulaReference(formula, page, row - 1, column - 1);
         }
 
         /// <summary>

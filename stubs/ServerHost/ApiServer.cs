@@ -104,10 +104,7 @@ namespace ServerHost
                 Send(response, 404, "Not found");
                 return;
             }
-            var bytes = File.ReadAllBytes(path);
-            response.ContentLength64 = bytes.Length;
-            response.OutputStream.Write(bytes, 0, bytes.Length);
-            response.Close();
+            WriteBody(response, File.ReadAllBytes(path));
         }
 
         private void CallApi(HttpListenerContext context, string className, string methodName)
@@ -187,17 +184,18 @@ namespace ServerHost
                     target.Headers[header.Key] = string.Join(",", header.Value);
                 }
             }
-            var bytes = ((MemoryStream)source.Body).ToArray();
-            target.ContentLength64 = bytes.Length;
-            target.OutputStream.Write(bytes, 0, bytes.Length);
-            target.Close();
+            WriteBody(target, ((MemoryStream)source.Body).ToArray());
         }
 
         private static void Send(HttpListenerResponse response, int status, string text)
         {
-            var bytes = System.Text.Encoding.UTF8.GetBytes(text);
             response.StatusCode = status;
             response.ContentType = "text/plain; charset=utf-8";
+            WriteBody(response, System.Text.Encoding.UTF8.GetBytes(text));
+        }
+
+        private static void WriteBody(HttpListenerResponse response, byte[] bytes)
+        {
             response.ContentLength64 = bytes.Length;
             response.OutputStream.Write(bytes, 0, bytes.Length);
             response.Close();
