@@ -5,6 +5,9 @@ using System.IO;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
+using Microsoft.Owin;
 using Newtonsoft.Json.Linq;
 using ServerHost;
 using Xunit;
@@ -63,6 +66,53 @@ namespace Fenlelin.Tests
             Assert.All(rows, r => Assert.Single(((JObject)r).Properties()));
 
             Assert.Equal("您选择的Odata字符串不是正确的格式，请核对", Post("ServerApi/TestApi/postName", "datapath", "Customers"));
+        }
+
+        [Fact]
+        public void TestApiWritesTheRowsBeforeItReturns()
+        {
+            var environment = new Dictionary<string, object>
+            {
+                ["owin.RequestBody"] = new NetworkBody(System.Text.Encoding.UTF8.GetBytes("datapath=Orders")),
+                ["owin.RequestHeaders"] = new Dictionary<string, string[]>(),
+                ["owin.ResponseBody"] = new MemoryStream(),
+                ["owin.ResponseHeaders"] = new Dictionary<string, string[]>(),
+            };
+            var api = new 自定义字段导出.TestApi
+            {
+                Context = new OwinContext(environment),
+                DataAccess = new JsonDataAccess(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "tables.json")),
+            };
+
+            api.postName();
+
+            var written = System.Text.Encoding.UTF8.GetString(((MemoryStream)environment["owin.ResponseBody"]).ToArray());
+            Assert.Equal(2, JArray.Parse(written).Count);
+        }
+
+        /// <summary>A request body whose reads complete after a wait, as reads from the network do.</summary>
+        private class NetworkBody : Stream
+        {
+            private readonly MemoryStream _bytes;
+
+            public NetworkBody(byte[] bytes) { _bytes = new MemoryStream(bytes); }
+
+            public override async Task<int> ReadAsync(byte[] buffer, int offset, int count, CancellationToken cancellationToken)
+            {
+                await Task.Delay(50);
+                return Read(buffer, offset, count);
+            }
+
+            public override int Read(byte[] buffer, int offset, int count) => _bytes.Read(buffer, offset, count);
+            public override bool CanRead => true;
+            public override bool CanSeek => false;
+            public override bool CanWrite => false;
+            public override long Length => throw new NotSupportedException();
+            public override long Position { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
+            public override void Flush() { }
+            public override long Seek(long offset, SeekOrigin origin) => throw new NotSupportedException();
+            public override void SetLength(long value) => throw new NotSupportedException();
+            public override void Write(byte[] buffer, int offset, int count) => throw new NotSupportedException();
         }
 
         [Fact]

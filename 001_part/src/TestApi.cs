@@ -12,7 +12,7 @@ namespace 自定义字段导出
         /// 该方法根据客户端传入的Odata查询字符串查询数据，并以JSON返回结果集
         /// </summary>
         [GrapeCity.Fenlelin.ServerApi.Post]
-        public async void postName()
+        public void postName()
         {
 
             string retStr = "";
@@ -20,7 +20,7 @@ namespace 自定义字段导出
             try
             {
                 // 通过Context获取到IOwinContext这个Owin接口，可以解决各类输入输出开发的问题
-                var formData = await Context.Request.ReadFormAsync();
+                var formData = Context.Request.ReadFormAsync().Result;
                 // 这是请求上传的Odata查询字符串
                 string dataPath = formData["datapath"];
 
