@@ -39,8 +39,8 @@ namespace Fenlelin.Tests
         [Fact]
         public void PartStyleUnitCombineStyleLayers()
         {
-            var baseStyle = new PartStyleUnit { Background = "red", FontColor = "black", PaddingTop = 4, Opacity = 0.5, Bold = true };
-            var top = new PartStyleUnit { Background = "blue", PaddingTop = 0, PaddingLeft = 2, Opacity = 1, Italic = true };
+            var baseStyle = new PartStyleUnit { Background = "red", FontColor = "black", PaddingTop = 4, Opacity = 0.5, Bold = true, InsideHorizontalBorderString = "1px solid red" };
+            var top = new PartStyleUnit { Background = "blue", PaddingTop = 0, PaddingLeft = 2, Opacity = 1, Italic = true, InsideVerticalBorderString = "2px dashed blue" };
 
             var combined = baseStyle.CombineStyle(top);
 
@@ -51,6 +51,8 @@ namespace Fenlelin.Tests
             Assert.Equal(0.5, combined.Opacity);
             Assert.True(combined.Bold);
             Assert.True(combined.Italic);
+            Assert.Equal("1px solid red", combined.InsideHorizontalBorderString);
+            Assert.Equal("2px dashed blue", combined.InsideVerticalBorderString);
             Assert.Equal(0.25, baseStyle.CombineStyle(new PartStyleUnit { Opacity = 0.25 }).Opacity);
             Assert.Null(baseStyle.BorderString);
         }

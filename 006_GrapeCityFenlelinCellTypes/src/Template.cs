@@ -236,6 +236,8 @@ namespace GrapeCity.Fenlelin.CellTypes
                 BorderBottomString = style.BorderBottomString ?? BorderBottomString,
                 BorderLeftString = style.BorderLeftString ?? BorderLeftString,
                 BoxShadowString = style.BoxShadowString ?? BoxShadowString,
+                InsideHorizontalBorderString = style.InsideHorizontalBorderString ?? InsideHorizontalBorderString,
+                InsideVerticalBorderString = style.InsideVerticalBorderString ?? InsideVerticalBorderString,
                 FontColor = style.FontColor ?? FontColor,
                 Italic = style.Italic || Italic,
                 Bold = style.Bold || Bold,
