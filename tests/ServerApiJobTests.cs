@@ -15,7 +15,7 @@ using Xunit;
 namespace Fenlelin.Tests
 {
     /// <summary>
-    /// The server-API jobs of 001 and 010, called over HTTP through the stand-in server's dispatch.
+    /// The server-API jobs of TestApi and BaiDuAI, called over HTTP through the stand-in server's dispatch.
     /// </summary>
     public class ServerApiJobTests : IDisposable
     {

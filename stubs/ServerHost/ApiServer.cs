@@ -18,7 +18,7 @@ namespace ServerHost
     public class ApiServer
     {
         /// <summary>
-        /// The server-API plug-ins this stand-in is built with: 001 and 010.
+        /// The server-API plug-ins this stand-in is built with: TestApi and BaiDuAI.
         /// </summary>
         public static readonly Assembly[] ReferencedPlugins =
         {
@@ -65,7 +65,7 @@ namespace ServerHost
                 {
                     return;
                 }
-                // A plug-in may call back into this server (010 downloads from /files), so each
+                // A plug-in may call back into this server (BaiDuAI downloads from /files), so each
                 // request runs on its own.
                 Task.Run(() => Handle(context));
             }
