@@ -37,16 +37,16 @@ namespace BaiDuAI
             {
                 IFormCollection col = Context.Request.ReadFormAsync().Result;
 
-                var c = new ColumnValuePair { ColumnName = "ID", Value = 1 };
-                var cc = DataAccess.GetTableData("WebConfig", c);
-                string ApiKey = cc["ApiKey"].ToString();
-                string SecretKey = cc["SecretKey"].ToString();
+                var configKey = new ColumnValuePair { ColumnName = "ID", Value = 1 };
+                var webConfig = DataAccess.GetTableData("WebConfig", configKey);
+                string ApiKey = webConfig["ApiKey"].ToString();
+                string SecretKey = webConfig["SecretKey"].ToString();
                 Ocr client = new Ocr(ApiKey, SecretKey);
                 client.Timeout = 60000;  // 修改超时时间
 
                 HttpClient httpClient = new HttpClient();
-                var httpStream = httpClient.GetAsync(col["url"]);
-                var file = httpStream.Result.Content.ReadAsByteArrayAsync().Result;
+                var download = httpClient.GetAsync(col["url"]);
+                var file = download.Result.Content.ReadAsByteArrayAsync().Result;
                 string idCardSide = col["idCardSide"];
                 var options = new Dictionary<string, object>
                 {
@@ -71,16 +71,16 @@ namespace BaiDuAI
             try
             {
                 IFormCollection col = Context.Request.ReadFormAsync().Result;
-                var c = new ColumnValuePair { ColumnName = "ID", Value = 1 };
-                var cc = DataAccess.GetTableData("WebConfig", c);
-                string ApiKey = cc["ApiKey"].ToString();
-                string SecretKey = cc["SecretKey"].ToString();
+                var configKey = new ColumnValuePair { ColumnName = "ID", Value = 1 };
+                var webConfig = DataAccess.GetTableData("WebConfig", configKey);
+                string ApiKey = webConfig["ApiKey"].ToString();
+                string SecretKey = webConfig["SecretKey"].ToString();
                 Ocr client = new Ocr(ApiKey, SecretKey);
                 client.Timeout = 60000;  // 修改超时时间
 
                 HttpClient httpClient = new HttpClient();
-                var httpStream = httpClient.GetAsync(col["url"]);
-                var file = httpStream.Result.Content.ReadAsByteArrayAsync().Result;
+                var download = httpClient.GetAsync(col["url"]);
+                var file = download.Result.Content.ReadAsByteArrayAsync().Result;
                 string idCardSide = col["idCardSide"];
                 var options = new Dictionary<string, object>
                 {
@@ -101,16 +101,16 @@ namespace BaiDuAI
             try
             {
                 IFormCollection col = Context.Request.ReadFormAsync().Result;
-                var c = new ColumnValuePair { ColumnName = "ID", Value = 1 };
-                var cc = DataAccess.GetTableData("WebConfig", c);
-                string ApiKey = cc["ApiKey"].ToString();
-                string SecretKey = cc["SecretKey"].ToString();
+                var configKey = new ColumnValuePair { ColumnName = "ID", Value = 1 };
+                var webConfig = DataAccess.GetTableData("WebConfig", configKey);
+                string ApiKey = webConfig["ApiKey"].ToString();
+                string SecretKey = webConfig["SecretKey"].ToString();
                 Ocr client = new Ocr(ApiKey, SecretKey);
                 client.Timeout = 60000;  // 修改超时时间
 
                 HttpClient httpClient = new HttpClient();
-                var httpStream = httpClient.GetAsync(col["url"]);
-                var file = httpStream.Result.Content.ReadAsByteArrayAsync().Result;
+                var download = httpClient.GetAsync(col["url"]);
+                var file = download.Result.Content.ReadAsByteArrayAsync().Result;
                 string idCardSide = col["idCardSide"];
                 var options = new Dictionary<string, object>
                 {
@@ -133,16 +133,16 @@ namespace BaiDuAI
             {
                 IFormCollection col = Context.Request.ReadFormAsync().Result;
 
-                var c = new ColumnValuePair { ColumnName = "ID", Value = 1 };
-                var cc = DataAccess.GetTableData("WebConfig", c);
-                string ApiKey = cc["ApiKey"].ToString();
-                string SecretKey = cc["SecretKey"].ToString();
+                var configKey = new ColumnValuePair { ColumnName = "ID", Value = 1 };
+                var webConfig = DataAccess.GetTableData("WebConfig", configKey);
+                string ApiKey = webConfig["ApiKey"].ToString();
+                string SecretKey = webConfig["SecretKey"].ToString();
                 Ocr client = new Ocr(ApiKey, SecretKey);
                 client.Timeout = 60000;  // 修改超时时间
 
                 HttpClient httpClient = new HttpClient();
-                var httpStream = httpClient.GetAsync(col["url"]);
-                var file = httpStream.Result.Content.ReadAsByteArrayAsync().Result;
+                var download = httpClient.GetAsync(col["url"]);
+                var file = download.Result.Content.ReadAsByteArrayAsync().Result;
 
                 var result = client.Bankcard(file, null);
                 Context.Response.Write(result.ToString());
@@ -160,16 +160,16 @@ namespace BaiDuAI
             {
                 IFormCollection col = Context.Request.ReadFormAsync().Result;
 
-                var c = new ColumnValuePair { ColumnName = "ID", Value = 1 };
-                var cc = DataAccess.GetTableData("WebConfig", c);
-                string ApiKey = cc["ApiKey"].ToString();
-                string SecretKey = cc["SecretKey"].ToString();
+                var configKey = new ColumnValuePair { ColumnName = "ID", Value = 1 };
+                var webConfig = DataAccess.GetTableData("WebConfig", configKey);
+                string ApiKey = webConfig["ApiKey"].ToString();
+                string SecretKey = webConfig["SecretKey"].ToString();
                 Ocr client = new Ocr(ApiKey, SecretKey);
                 client.Timeout = 60000;  // 修改超时时间
 
                 HttpClient httpClient = new HttpClient();
-                var httpStream = httpClient.GetAsync(col["url"]);
-                var file = httpStream.Result.Content.ReadAsByteArrayAsync().Result;
+                var download = httpClient.GetAsync(col["url"]);
+                var file = download.Result.Content.ReadAsByteArrayAsync().Result;
 
                 var result = client.BusinessLicense(file, null);
                 Context.Response.Write(result.ToString());
@@ -187,16 +187,16 @@ namespace BaiDuAI
             {
                 IFormCollection col = Context.Request.ReadFormAsync().Result;
 
-                var c = new ColumnValuePair { ColumnName = "ID", Value = 1 };
-                var cc = DataAccess.GetTableData("WebConfig", c);
-                string ApiKey = cc["ApiKey"].ToString();
-                string SecretKey = cc["SecretKey"].ToString();
+                var configKey = new ColumnValuePair { ColumnName = "ID", Value = 1 };
+                var webConfig = DataAccess.GetTableData("WebConfig", configKey);
+                string ApiKey = webConfig["ApiKey"].ToString();
+                string SecretKey = webConfig["SecretKey"].ToString();
                 Ocr client = new Ocr(ApiKey, SecretKey);
                 client.Timeout = 60000;  // 修改超时时间
 
                 HttpClient httpClient = new HttpClient();
-                var httpStream = httpClient.GetAsync(col["url"]);
-                var file = httpStream.Result.Content.ReadAsByteArrayAsync().Result;
+                var download = httpClient.GetAsync(col["url"]);
+                var file = download.Result.Content.ReadAsByteArrayAsync().Result;
 
                 var result = client.VatInvoice(file, null);
                 Context.Response.Write(result.ToString());

@@ -24,9 +24,9 @@ namespace 自定义字段导出
                 // 这是请求上传的Odata查询字符串
                 string dataPath = formData["datapath"];
 
-                var serchRet1 = DataAccess.GetTableData(dataPath);
+                var searchResult = DataAccess.GetTableData(dataPath);
 
-                retStr = JsonConvert.SerializeObject(serchRet1, Newtonsoft.Json.Formatting.Indented);
+                retStr = JsonConvert.SerializeObject(searchResult, Newtonsoft.Json.Formatting.Indented);
 
             }
             catch(Exception es)
