@@ -20,6 +20,7 @@ namespace Fenlelin.Tests
     public class ServerApiJobTests : IDisposable
     {
         private static readonly byte[] Image = { 1, 2, 3, 4, 5 };
+        private static readonly string Tables = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "tables.json");
         private readonly string _files = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
         private readonly string _prefix = "http://127.0.0.1:" + FreePort() + "/";
         private readonly ApiServer _server;
@@ -28,8 +29,7 @@ namespace Fenlelin.Tests
         {
             Directory.CreateDirectory(_files);
             File.WriteAllBytes(Path.Combine(_files, "card.png"), Image);
-            var tables = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "tables.json");
-            _server = new ApiServer(_prefix, new JsonDataAccess(tables), _files, ApiServer.ReferencedPlugins);
+            _server = new ApiServer(_prefix, new JsonDataAccess(Tables), _files, ApiServer.ReferencedPlugins);
             _server.Start();
         }
 
@@ -81,7 +81,7 @@ namespace Fenlelin.Tests
             var api = new 自定义字段导出.TestApi
             {
                 Context = new OwinContext(environment),
-                DataAccess = new JsonDataAccess(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "tables.json")),
+                DataAccess = new JsonDataAccess(Tables),
             };
 
             api.postName();

@@ -1,9 +1,9 @@
 // Stand-in for the Baidu OCR client (class Baidu.Aip.Ocr.Ocr of the AipSdk assembly), with only
 // what Fenlelin.U8UserControl's BaiDuAI API calls. The served package Baidu.AI sends every call
 // to Baidu's cloud service at fixed https addresses, which these machines can't reach, and no
-// served package reads card text offline. So this client recognises nothing: each call answers with what it was given
-// (the card kind asked for, the image's size and SHA-1, the side, the options) and an empty
-// words_result, or with an error_msg for an empty image or key.
+// served package reads card text offline. So this client recognises nothing: each call answers
+// with what it was given (the card kind asked for, the image's size and SHA-1, the side, the
+// options) and an empty words_result, or with an error_msg for an empty image or key.
 using System;
 using System.Collections.Generic;
 using System.Security.Cryptography;
