@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 using GrapeCity.Fenlelin.CellTypes;
 using Xunit;
 
@@ -21,6 +22,7 @@ namespace Fenlelin.Tests
             var empty = new PartStyleUnit();
             Assert.Null(empty.BorderString);
             Assert.False(empty.ShouldSerializeBorderRightString());
+            Assert.False(TypeDescriptor.GetProperties(empty)["Opacity"].ShouldSerializeValue(empty));
         }
 
         [Fact]

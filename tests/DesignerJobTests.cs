@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using DesignerHost;
+using WorkflowCommand;
 using Xunit;
 
 namespace Fenlelin.Tests
@@ -55,6 +57,12 @@ namespace Fenlelin.Tests
             Assert.Equal(new[] { "  error [Error] 属性“动作名称”不能为空。" }, Errors("审批页!B5"));
             Assert.Equal(new[] { "  error [Error] 表“部门”没有启用工作流，无法对表格“部门列表”执行工作流操作。" }, Errors("审批页!B6"));
             Assert.Equal(new[] { "  error [Error] 绑定了工作流的表格不能包含统计列。" }, Errors("审批页!B7"));
+
+            var fresh = new BatchWorkflowCommand();
+            var actionName = TypeDescriptor.GetProperties(fresh)["ActionName"];
+            Assert.False(actionName.ShouldSerializeValue(fresh));
+            actionName.ResetValue(fresh);
+            Assert.Null(fresh.ActionName);
         }
 
         [Fact]

@@ -13,7 +13,7 @@ namespace GrapeCity.Fenlelin.CellTypes
         public string FontColor { get; set; }
         [DefaultValue(null)]
         public string Background { get; set; }
-        [DefaultValue(1)]
+        [DefaultValue(1d)]
         public double Opacity { get; set; } = 1;
         public string BorderTopString { get; set; }
         public string BorderRightString { get; set; }

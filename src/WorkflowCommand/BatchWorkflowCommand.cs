@@ -31,7 +31,7 @@ namespace WorkflowCommand
         public ListViewRows ListViewRows { get; set; }
 
         [ResourcesDisplayName("WorkflowCommand_ActionName")]
-        [DefaultValue(1)]
+        [DefaultValue(null)]
         [FormulaProperty]
         public object ActionName { get; set; }
 
