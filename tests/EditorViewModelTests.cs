@@ -115,6 +115,10 @@ namespace Fenlelin.Tests
 
             viewModel.PropList.First(p => p.PropName == "发票号码").Value = "=B2";
             Assert.Equal("=B2", ((VatInvoicePropSettings)viewModel.Model.Properties).InvoiceNum);
+
+            viewModel.Model = null;
+            Assert.Empty(viewModel.PropList);
+            Assert.Null(((VatInvoicePropSettings)viewModel.Model.Properties).InvoiceNum);
         }
 
         [Fact]

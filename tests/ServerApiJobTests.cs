@@ -124,6 +124,18 @@ namespace Fenlelin.Tests
 
             var failed = Post("ServerApi/BaiDuAI/BankcardDemo", "url", "http://127.0.0.1:" + FreePort() + "/files/card.png");
             Assert.Equal("识别失败，请检查配置重新尝试", failed);
+
+            var otherPrefix = "http://127.0.0.1:" + FreePort() + "/";
+            var other = new ApiServer(otherPrefix, new JsonDataAccess(Tables), _files, ApiServer.ReferencedPlugins);
+            other.Start();
+            try
+            {
+                Assert.Equal("识别失败，请检查配置重新尝试", Post("ServerApi/BaiDuAI/BankcardDemo", "url", otherPrefix + "files/card.png"));
+            }
+            finally
+            {
+                other.Stop();
+            }
         }
     }
 }

@@ -30,6 +30,17 @@ namespace BaiDuAI
 {
     public class BaiDuAI : FenlelinApi
     {
+        // 只下载本服务器上的文件：url 指向别的主机或端口时拒绝
+        private Uri OwnFileUrl(string url)
+        {
+            var uri = new Uri(url);
+            if (Uri.Compare(uri, Context.Request.Uri, UriComponents.SchemeAndServer, UriFormat.Unescaped, StringComparison.OrdinalIgnoreCase) != 0)
+            {
+                throw new ArgumentException("url 不在本服务器上", nameof(url));
+            }
+            return uri;
+        }
+
         [Post]
         public void GeneralBasicUrlDemo()
         {
@@ -45,7 +56,7 @@ namespace BaiDuAI
                 client.Timeout = 60000;  // 修改超时时间
 
                 HttpClient httpClient = new HttpClient();
-                var download = httpClient.GetAsync(col["url"]);
+                var download = httpClient.GetAsync(OwnFileUrl(col["url"]));
                 var file = download.Result.Content.ReadAsByteArrayAsync().Result;
                 string idCardSide = col["idCardSide"];
                 var options = new Dictionary<string, object>
@@ -79,7 +90,7 @@ namespace BaiDuAI
                 client.Timeout = 60000;  // 修改超时时间
 
                 HttpClient httpClient = new HttpClient();
-                var download = httpClient.GetAsync(col["url"]);
+                var download = httpClient.GetAsync(OwnFileUrl(col["url"]));
                 var file = download.Result.Content.ReadAsByteArrayAsync().Result;
                 string idCardSide = col["idCardSide"];
                 var options = new Dictionary<string, object>
@@ -109,7 +120,7 @@ namespace BaiDuAI
                 client.Timeout = 60000;  // 修改超时时间
 
                 HttpClient httpClient = new HttpClient();
-                var download = httpClient.GetAsync(col["url"]);
+                var download = httpClient.GetAsync(OwnFileUrl(col["url"]));
                 var file = download.Result.Content.ReadAsByteArrayAsync().Result;
                 string idCardSide = col["idCardSide"];
                 var options = new Dictionary<string, object>
@@ -141,7 +152,7 @@ namespace BaiDuAI
                 client.Timeout = 60000;  // 修改超时时间
 
                 HttpClient httpClient = new HttpClient();
-                var download = httpClient.GetAsync(col["url"]);
+                var download = httpClient.GetAsync(OwnFileUrl(col["url"]));
                 var file = download.Result.Content.ReadAsByteArrayAsync().Result;
 
                 var result = client.Bankcard(file, null);
@@ -168,7 +179,7 @@ namespace BaiDuAI
                 client.Timeout = 60000;  // 修改超时时间
 
                 HttpClient httpClient = new HttpClient();
-                var download = httpClient.GetAsync(col["url"]);
+                var download = httpClient.GetAsync(OwnFileUrl(col["url"]));
                 var file = download.Result.Content.ReadAsByteArrayAsync().Result;
 
                 var result = client.BusinessLicense(file, null);
@@ -195,7 +206,7 @@ namespace BaiDuAI
                 client.Timeout = 60000;  // 修改超时时间
 
                 HttpClient httpClient = new HttpClient();
-                var download = httpClient.GetAsync(col["url"]);
+                var download = httpClient.GetAsync(OwnFileUrl(col["url"]));
                 var file = download.Result.Content.ReadAsByteArrayAsync().Result;
 
                 var result = client.VatInvoice(file, null);

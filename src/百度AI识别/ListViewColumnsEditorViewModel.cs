@@ -50,21 +50,21 @@ namespace 百度AI识别
                         {
                             case RecogRange.front:
                                 var idcardP = new IdCardPropSettings();
-                                   // Each lookup needs a row with this exact label to be present
-                                   // in PropList for the current type.
-                                   idcardP.IdName = PropList.FirstOrDefault(item => item.PropName == "姓名").Value;
-                                   idcardP.IdSex = PropList.FirstOrDefault(item => item.PropName == "性别").Value;
-                                   idcardP.IdNation = PropList.FirstOrDefault(item => item.PropName == "民族").Value;
-                                   idcardP.IdDate = PropList.FirstOrDefault(item => item.PropName == "出生日期").Value;
-                                   idcardP.IdAddress = PropList.FirstOrDefault(item => item.PropName == "住址").Value;
-                                   idcardP.IdCard = PropList.FirstOrDefault(item => item.PropName == "公民身份证").Value;
+                                   // A label with no row in PropList (after a null model, for
+                                   // example) reads as null.
+                                   idcardP.IdName = PropList.FirstOrDefault(item => item.PropName == "姓名")?.Value;
+                                   idcardP.IdSex = PropList.FirstOrDefault(item => item.PropName == "性别")?.Value;
+                                   idcardP.IdNation = PropList.FirstOrDefault(item => item.PropName == "民族")?.Value;
+                                   idcardP.IdDate = PropList.FirstOrDefault(item => item.PropName == "出生日期")?.Value;
+                                   idcardP.IdAddress = PropList.FirstOrDefault(item => item.PropName == "住址")?.Value;
+                                   idcardP.IdCard = PropList.FirstOrDefault(item => item.PropName == "公民身份证")?.Value;
                                    baiduAi.Properties = idcardP;
                                 break;
                             case RecogRange.back:
                                 var idcardBackP = new IdCardBackPropSettings();
-                                   idcardBackP.DateIssue = PropList.FirstOrDefault(item => item.PropName == "签发日期").Value;
-                                   idcardBackP.IssueAuth = PropList.FirstOrDefault(item => item.PropName == "签发机关").Value;
-                                   idcardBackP.ExpiryDate = PropList.FirstOrDefault(item => item.PropName == "失效日期").Value;
+                                   idcardBackP.DateIssue = PropList.FirstOrDefault(item => item.PropName == "签发日期")?.Value;
+                                   idcardBackP.IssueAuth = PropList.FirstOrDefault(item => item.PropName == "签发机关")?.Value;
+                                   idcardBackP.ExpiryDate = PropList.FirstOrDefault(item => item.PropName == "失效日期")?.Value;
                                    baiduAi.Properties = idcardBackP;
                                 break;
                         }
@@ -74,64 +74,64 @@ namespace 百度AI识别
                     // document type.
                     case AIType.JsCard:
                         var jscardP = new JsCardPropSettings();
-                        jscardP.JsCard = PropList.FirstOrDefault(item => item.PropName == "证号").Value;
-                        jscardP.JSDeadLine = PropList.FirstOrDefault(item => item.PropName == "有效期限").Value;
-                        jscardP.JsDriverType = PropList.FirstOrDefault(item => item.PropName == "准驾车型").Value;
-                        jscardP.JsAddress = PropList.FirstOrDefault(item => item.PropName == "住址").Value;
-                        jscardP.JsName = PropList.FirstOrDefault(item => item.PropName == "姓名").Value;
-                        jscardP.JsNationality = PropList.FirstOrDefault(item => item.PropName == "国籍").Value;
-                        jscardP.JsDate = PropList.FirstOrDefault(item => item.PropName == "出生日期").Value;
-                        jscardP.JsSex = PropList.FirstOrDefault(item => item.PropName == "性别").Value;
-                        jscardP.JsLicenseDate = PropList.FirstOrDefault(item => item.PropName == "初次领证日期").Value;
+                        jscardP.JsCard = PropList.FirstOrDefault(item => item.PropName == "证号")?.Value;
+                        jscardP.JSDeadLine = PropList.FirstOrDefault(item => item.PropName == "有效期限")?.Value;
+                        jscardP.JsDriverType = PropList.FirstOrDefault(item => item.PropName == "准驾车型")?.Value;
+                        jscardP.JsAddress = PropList.FirstOrDefault(item => item.PropName == "住址")?.Value;
+                        jscardP.JsName = PropList.FirstOrDefault(item => item.PropName == "姓名")?.Value;
+                        jscardP.JsNationality = PropList.FirstOrDefault(item => item.PropName == "国籍")?.Value;
+                        jscardP.JsDate = PropList.FirstOrDefault(item => item.PropName == "出生日期")?.Value;
+                        jscardP.JsSex = PropList.FirstOrDefault(item => item.PropName == "性别")?.Value;
+                        jscardP.JsLicenseDate = PropList.FirstOrDefault(item => item.PropName == "初次领证日期")?.Value;
                         baiduAi.Properties = jscardP;
                         break;
                     case AIType.XsCard: 
                         var cardP = new XsCardPropSettings();
-                        cardP.XsBrandMol = PropList.FirstOrDefault(item => item.PropName == "品牌型号").Value;
-                        cardP.XsOpenDate = PropList.FirstOrDefault(item => item.PropName == "发证日期").Value;
-                        cardP.XsUseNature = PropList.FirstOrDefault(item => item.PropName == "使用性质").Value;
-                        cardP.XsEngineNum = PropList.FirstOrDefault(item => item.PropName == "发动机号码").Value;
-                        cardP.XsPlateNum = PropList.FirstOrDefault(item => item.PropName == "号牌号码").Value;
-                        cardP.XsPossessor = PropList.FirstOrDefault(item => item.PropName == "所有人").Value;
-                        cardP.XsAddress = PropList.FirstOrDefault(item => item.PropName == "住址").Value;
-                        cardP.XsRecordDate = PropList.FirstOrDefault(item => item.PropName == "注册日期").Value;
-                        cardP.XsVIN = PropList.FirstOrDefault(item => item.PropName == "车辆识别代号").Value;
-                        cardP.XsVehicleType = PropList.FirstOrDefault(item => item.PropName == "车辆类型").Value;
+                        cardP.XsBrandMol = PropList.FirstOrDefault(item => item.PropName == "品牌型号")?.Value;
+                        cardP.XsOpenDate = PropList.FirstOrDefault(item => item.PropName == "发证日期")?.Value;
+                        cardP.XsUseNature = PropList.FirstOrDefault(item => item.PropName == "使用性质")?.Value;
+                        cardP.XsEngineNum = PropList.FirstOrDefault(item => item.PropName == "发动机号码")?.Value;
+                        cardP.XsPlateNum = PropList.FirstOrDefault(item => item.PropName == "号牌号码")?.Value;
+                        cardP.XsPossessor = PropList.FirstOrDefault(item => item.PropName == "所有人")?.Value;
+                        cardP.XsAddress = PropList.FirstOrDefault(item => item.PropName == "住址")?.Value;
+                        cardP.XsRecordDate = PropList.FirstOrDefault(item => item.PropName == "注册日期")?.Value;
+                        cardP.XsVIN = PropList.FirstOrDefault(item => item.PropName == "车辆识别代号")?.Value;
+                        cardP.XsVehicleType = PropList.FirstOrDefault(item => item.PropName == "车辆类型")?.Value;
                         baiduAi.Properties = cardP;
                         break;
                     case AIType.BkCard:
                         var bkCardP = new BkCardPropSettings();
-                        bkCardP.BkNum = PropList.FirstOrDefault(item => item.PropName == "银行卡卡号").Value;
-                        bkCardP.BkName = PropList.FirstOrDefault(item => item.PropName == "银行名").Value;
-                        bkCardP.BkType = PropList.FirstOrDefault(item => item.PropName == "银行卡类型").Value;
+                        bkCardP.BkNum = PropList.FirstOrDefault(item => item.PropName == "银行卡卡号")?.Value;
+                        bkCardP.BkName = PropList.FirstOrDefault(item => item.PropName == "银行名")?.Value;
+                        bkCardP.BkType = PropList.FirstOrDefault(item => item.PropName == "银行卡类型")?.Value;
                         baiduAi.Properties = bkCardP;
                         break;
                     case AIType.BusinessLicense:
                         var blP = new BusinessLicensePropSettings();
-                        blP.CompanyName = PropList.FirstOrDefault(item => item.PropName == "单位名称").Value;
-                        blP.LegalPerson = PropList.FirstOrDefault(item => item.PropName == "法人").Value;
-                        blP.BlAddress = PropList.FirstOrDefault(item => item.PropName == "地址").Value;
-                        blP.PeriodVal = PropList.FirstOrDefault(item => item.PropName == "有效期").Value;
-                        blP.IdentityNum = PropList.FirstOrDefault(item => item.PropName == "证件编号").Value;
-                        blP.SocialCode = PropList.FirstOrDefault(item => item.PropName == "社会信用代码").Value;
+                        blP.CompanyName = PropList.FirstOrDefault(item => item.PropName == "单位名称")?.Value;
+                        blP.LegalPerson = PropList.FirstOrDefault(item => item.PropName == "法人")?.Value;
+                        blP.BlAddress = PropList.FirstOrDefault(item => item.PropName == "地址")?.Value;
+                        blP.PeriodVal = PropList.FirstOrDefault(item => item.PropName == "有效期")?.Value;
+                        blP.IdentityNum = PropList.FirstOrDefault(item => item.PropName == "证件编号")?.Value;
+                        blP.SocialCode = PropList.FirstOrDefault(item => item.PropName == "社会信用代码")?.Value;
                         baiduAi.Properties = blP;
                         break;
                     case AIType.VatInvoice:
                         var invoiceP = new VatInvoicePropSettings();
-                        invoiceP.InvoiceType = PropList.FirstOrDefault(item => item.PropName == "发票种类名称").Value;
-                        invoiceP.InvoiceCode = PropList.FirstOrDefault(item => item.PropName == "发票代码").Value;
-                        invoiceP.InvoiceNum = PropList.FirstOrDefault(item => item.PropName == "发票号码").Value;
-                        invoiceP.InvoiceDate = PropList.FirstOrDefault(item => item.PropName == "开票日期").Value;
-                        invoiceP.TotalAmount = PropList.FirstOrDefault(item => item.PropName == "合计金额").Value;
-                        invoiceP.TotalTax = PropList.FirstOrDefault(item => item.PropName == "合计税额").Value;
+                        invoiceP.InvoiceType = PropList.FirstOrDefault(item => item.PropName == "发票种类名称")?.Value;
+                        invoiceP.InvoiceCode = PropList.FirstOrDefault(item => item.PropName == "发票代码")?.Value;
+                        invoiceP.InvoiceNum = PropList.FirstOrDefault(item => item.PropName == "发票号码")?.Value;
+                        invoiceP.InvoiceDate = PropList.FirstOrDefault(item => item.PropName == "开票日期")?.Value;
+                        invoiceP.TotalAmount = PropList.FirstOrDefault(item => item.PropName == "合计金额")?.Value;
+                        invoiceP.TotalTax = PropList.FirstOrDefault(item => item.PropName == "合计税额")?.Value;
                         // AmountInFiguers is the property name on VatInvoicePropSettings. Renaming
                         // it here alone would not compile.
-                        invoiceP.AmountInFiguers = PropList.FirstOrDefault(item => item.PropName == "价税合计(小写)").Value;
-                        invoiceP.AmountInWords = PropList.FirstOrDefault(item => item.PropName == "价税合计(大写)").Value;
-                        invoiceP.SellerName = PropList.FirstOrDefault(item => item.PropName == "销售方名称").Value;
-                        invoiceP.SellerRegisterNum = PropList.FirstOrDefault(item => item.PropName == "销售方纳税人识别号").Value;
-                        invoiceP.PurchaserName = PropList.FirstOrDefault(item => item.PropName == "购方名称").Value;
-                        invoiceP.PurchaserRegisterNum = PropList.FirstOrDefault(item => item.PropName == "购方纳税人识别号").Value;
+                        invoiceP.AmountInFiguers = PropList.FirstOrDefault(item => item.PropName == "价税合计(小写)")?.Value;
+                        invoiceP.AmountInWords = PropList.FirstOrDefault(item => item.PropName == "价税合计(大写)")?.Value;
+                        invoiceP.SellerName = PropList.FirstOrDefault(item => item.PropName == "销售方名称")?.Value;
+                        invoiceP.SellerRegisterNum = PropList.FirstOrDefault(item => item.PropName == "销售方纳税人识别号")?.Value;
+                        invoiceP.PurchaserName = PropList.FirstOrDefault(item => item.PropName == "购方名称")?.Value;
+                        invoiceP.PurchaserRegisterNum = PropList.FirstOrDefault(item => item.PropName == "购方纳税人识别号")?.Value;
                         baiduAi.Properties = invoiceP;
                         break;
                 }
